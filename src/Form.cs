@@ -113,7 +113,7 @@ namespace Talvaria
             DirectoryInfo v_Path= Directory.GetParent((Directory.GetParent(Directory.GetParent(path).ToString())).ToString());
             root_Path = v_Path;
             
-            StreamReader file = new StreamReader(v_Path?.ToString() + "\\config.txt");
+            StreamReader file = new StreamReader(v_Path?.ToString() + "/config.txt");
             String text = file.ReadToEnd();
             file.Dispose();
             file.Close();
@@ -555,12 +555,12 @@ namespace Talvaria
                     // item, so one download serves all five.
                     for (int i = 0; i < 5; i++)//APPLY WEAR Factory New
                     {
-                        if (System.IO.File.Exists(root_Path + "\\Images\\Weapons\\" + newName + split[i] + ".png"))
+                        if (System.IO.File.Exists(root_Path + "/Images/Weapons/" + newName + split[i] + ".png"))
                         {
 
                             name = newName + split[i];
                             donerFeldOne = true;
-                            this.itemImage.BackgroundImage = Image.FromFile(root_Path + "\\Images\\Weapons\\" + name + ".png");
+                            this.itemImage.BackgroundImage = Image.FromFile(root_Path + "/Images/Weapons/" + name + ".png");
                             return false;
                         }
                     }
@@ -596,8 +596,8 @@ namespace Talvaria
                                 {
                                     using (WebClient webClient = new WebClient())
                                     {
-                                        webClient.DownloadFileAsync(new Uri(asd), @root_Path + "\\Images\\Weapons\\" + name + ".png");
-                                        this.itemImage.BackgroundImage = Image.FromFile(root_Path + "\\Images\\Weapons\\" + name + ".png");//Om inte redan lagd i listan
+                                        webClient.DownloadFileAsync(new Uri(asd), @root_Path + "/Images/Weapons/" + name + ".png");
+                                        this.itemImage.BackgroundImage = Image.FromFile(root_Path + "/Images/Weapons/" + name + ".png");//Om inte redan lagd i listan
                                     }    
                                 }
                                 catch (Exception e)
@@ -616,9 +616,9 @@ namespace Talvaria
                         this.itemImage.BackgroundImage = new System.Drawing.Bitmap(Talvaria.Properties.Resources.missingicon);
                         return false;
                     }
-                    if (System.IO.File.Exists(root_Path + "\\Images\\Weapons\\" + name + ".png"))
+                    if (System.IO.File.Exists(root_Path + "/Images/Weapons/" + name + ".png"))
                     {
-                        this.itemImage.BackgroundImage = Image.FromFile(root_Path + "\\Images\\Weapons\\" + name + ".png");//Om inte redan lagd i listan                      
+                        this.itemImage.BackgroundImage = Image.FromFile(root_Path + "/Images/Weapons/" + name + ".png");//Om inte redan lagd i listan                      
                     }
                     else
                     {
@@ -646,8 +646,8 @@ namespace Talvaria
                                     {
                                         using (WebClient webClient = new WebClient())
                                         {
-                                            webClient.DownloadFileAsync(new Uri(tmp), @root_Path + "\\Images\\Weapons\\" + name + ".png");
-                                            this.itemImage.BackgroundImage = Image.FromFile(root_Path + "\\Images\\Weapons\\" + name + ".png");//Om inte redan lagd i listan
+                                            webClient.DownloadFileAsync(new Uri(tmp), @root_Path + "/Images/Weapons/" + name + ".png");
+                                            this.itemImage.BackgroundImage = Image.FromFile(root_Path + "/Images/Weapons/" + name + ".png");//Om inte redan lagd i listan
                                         }
                                     }
                                     catch (Exception e)
