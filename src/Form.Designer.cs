@@ -433,6 +433,7 @@ namespace Talvaria
             resources.ApplyResources(this.saveListExcelToolStripMenuItem, "saveListExcelToolStripMenuItem");
             this.saveListExcelToolStripMenuItem.Image = global::Talvaria.Properties.Resources.xcel;
             this.saveListExcelToolStripMenuItem.Name = "saveListExcelToolStripMenuItem";
+            this.saveListExcelToolStripMenuItem.Click += new System.EventHandler(this.Button1_Click);
             // 
             // tsUpdateBalance
             // 
@@ -586,6 +587,7 @@ namespace Talvaria
             // normalFilter
             // 
             this.normalFilter.Checked = true;
+            this.normalFilter.CheckOnClick = true;
             this.normalFilter.CheckState = System.Windows.Forms.CheckState.Checked;
             this.normalFilter.Name = "normalFilter";
             resources.ApplyResources(this.normalFilter, "normalFilter");

@@ -80,8 +80,16 @@ namespace Talvaria
 
         //Event Handler for Save Btn
         private void Button1_Click(object sender, EventArgs e)
-        {           
-            this.fieldDealsMK.Text = String.Format("x{0}",  Math.Truncate(426.00f) / 100);           
+        {
+            // Writes the browsed list, in its order, as a ';'-separated file that Excel opens.
+            String file = root_Path + "/items.csv";
+            List<String> lines = new List<String>();
+            lines.Add("Name;BitSkins quantity;Steam quantity;BitSkins price;Steam price;BitSkins average;Deal;Multiplier");
+            foreach (Item item in itemsShow)
+                lines.Add(item.name + ";" + item.ammountBS + ";" + item.ammountMK + ";" + item.lowestBS + ";" + item.lowestMK
+                    + ";" + item.averageBS + ";" + item.getDeal1() + ";" + item.getDeal2());
+            System.IO.File.WriteAllLines(file, lines, System.Text.Encoding.UTF8);
+            this.tsPrgStatus.Text = "Saved to " + file;
         }
         #endregion
 
@@ -266,12 +274,14 @@ namespace Talvaria
                 progress.Report(rep);
 
                 // Same termination rule as getItems: each pass starts one past the last
-                // "market_hash_name", and a miss turns hashName into 0.
+                // "market_hash_name", and a miss turns hashName into 0 and ends the loop.
                 while (hashName > 0)
                 {
 
                     //Ta varje nameAddress lägg in i ordning 
                     hashName = html.IndexOf("market_hash_name", hashName) + 1;
+                    if (hashName == 0)
+                        break;
                     hashTot = html.IndexOf("total_items", hashName);
                     hashLow = html.IndexOf("lowest_price", hashName);
                     hashAvg = html.IndexOf("average_price", hashName);
@@ -315,8 +325,6 @@ namespace Talvaria
                 // lookups miss.
                 items.Sort(comp);
                 Console.WriteLine("HORA : " + items.Count.ToString());
-                if (items.Count > 0)
-                    items.Remove(items[items.Count-1]);
              
             });
         }
@@ -822,12 +830,14 @@ namespace Talvaria
                     itemsDeals = new List<Item>();
                     itemsShow = new List<Item>();
                     Console.WriteLine("slumpek "+items.Count.ToString());
-                    for (int i = 0; i < items.Count - 1; i++)
+                    for (int i = 0; i < items.Count; i++)
                     {
 
-                        // Only items with a positive, non-NaN first deal value are kept. Copies
+                        // Only items with a positive, non-NaN first deal value are kept, and with
+                        // the Below average filter only those priced below their average. Copies
                         // are stored, so later changes to items do not reach the shown list.
-                        if ((items[i].getDeal1() > 0) && (!Single.IsNaN(items[i].getDeal1())))
+                        if ((items[i].getDeal1() > 0) && (!Single.IsNaN(items[i].getDeal1()))
+                            && (!bavgFilter.Checked || items[i].lowestBS < items[i].averageBS))
                         {
                             itemsDeals.Add(new Item(items[i]));
                         }
@@ -1037,6 +1047,7 @@ namespace Talvaria
         {
             if (tsSortByPrice.Checked == true)
             {
+                tsSortByDeals.Checked = false;
                 this.searchField.Text = "";
                 this.searchRes.Text = "";
                 sortBestDeals();
@@ -1045,7 +1056,6 @@ namespace Talvaria
                 else if (tsSortByAsc.Checked)
                     showBestItem(false);
 
-                tsSortByDeals.Checked = false;
             }
             else
             {
@@ -1077,11 +1087,11 @@ namespace Talvaria
         {
             if (tsSortByAsc.Checked == true)
             {
+                tsSortByDesc.Checked = false;
                 this.searchField.Text = "";
                 this.searchRes.Text = "";
                 sortBestDeals();
                 showBestItem(false);
-                tsSortByDesc.Checked = false;
             }
             else
             {
@@ -1132,6 +1142,8 @@ namespace Talvaria
         {
             if (tsSortByPriceTalvaria.Checked == true)
             {
+                // Choosing a market sorts by price (Mono checks no item that has a submenu).
+                tsSortByPrice.Checked = true;
                 sortBestDeals();
                 this.searchField.Text = "";
                 this.searchRes.Text = "";
@@ -1153,6 +1165,8 @@ namespace Talvaria
         {
             if (tsSortByPriceSteam.Checked == true)
             {
+                tsSortByPriceTalvaria.Checked = false;
+                tsSortByPrice.Checked = true;
                 sortBestDeals();
                 this.searchField.Text = "";
                 this.searchRes.Text = "";
@@ -1160,7 +1174,6 @@ namespace Talvaria
                     showBestItem(true);
                 else if (tsSortByAsc.Checked)
                     showBestItem(false);
-                tsSortByPriceTalvaria.Checked = false;
             }
             else
             {
@@ -1304,11 +1317,12 @@ namespace Talvaria
         private void CleanSearchField_Click(object sender, EventArgs e)
         {
             // Restores the full deal list. The flag keeps sortBestDeals from rebuilding, so only
-            // the chosen order is applied.
+            // the chosen order is applied; then it is reset as SearchButton_Click does.
             showOnlySearchQuery = true;
             itemsShow = itemsDeals.ToList();
             sortBestDeals();
             showBestItem(true);
+            showOnlySearchQuery = false;
        
             this.searchField.Text = "";
             this.searchRes.Text = "";
@@ -1344,6 +1358,13 @@ namespace Talvaria
             if (this.bavgFilter.Checked == true)
             {
                 this.normalFilter.Checked = false;
+                this.searchField.Text = "";
+                this.searchRes.Text = "";
+                sortBestDeals();
+                if (tsSortByDesc.Checked)
+                    showBestItem(true);
+                else if (tsSortByAsc.Checked)
+                    showBestItem(false);
             }
             else
             {
@@ -1357,6 +1378,13 @@ namespace Talvaria
             if (this.normalFilter.Checked == true)
             {
                 this.bavgFilter.Checked = false;
+                this.searchField.Text = "";
+                this.searchRes.Text = "";
+                sortBestDeals();
+                if (tsSortByDesc.Checked)
+                    showBestItem(true);
+                else if (tsSortByAsc.Checked)
+                    showBestItem(false);
             }
             else
             {
@@ -1387,14 +1415,14 @@ namespace Talvaria
                     // Countdown arithmetic for takeTime(5). The start state is min=5, s=1. The
                     // first tick decrements s to 0 and shows "05:00". The next tick sees s==0, so
                     // it moves to min=4, s=60, then decrements to show "04:59". When both reach
-                    // zero, the text is cleared and the timer stopped. The s-- below still runs
-                    // once more afterwards.
+                    // zero, the text is cleared and the timer stopped.
                     if (s == 0)
                     {
                         if (min == 0)
                         {
                             this.timeField.Text = "";
                             t.Stop();
+                            return;
                         }
                         else
                         {

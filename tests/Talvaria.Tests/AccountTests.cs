@@ -7,7 +7,7 @@ namespace Talvaria.Tests
     public class AccountTests
     {
         [Fact]
-        public void StartUpShowsTheBalanceAndUpdateBalanceReadsItAgain()
+        public void StartUpShowsTheBalanceAndUpdateBalanceReadsItAgain() => Ui.Run(() =>
         {
             using (Ui.Serve(4))
             using (var form = Ui.Open())
@@ -18,10 +18,10 @@ namespace Talvaria.Tests
                 Ui.Get<ToolStripMenuItem>(form, "tsUpdateBalance").PerformClick();
                 Assert.Equal("12,34$", balance.Text);
             }
-        }
+        });
 
         [Fact]
-        public void AWrongSecretLeavesTheBalanceUnshown()
+        public void AWrongSecretLeavesTheBalanceUnshown() => Ui.Run(() =>
         {
             var dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()));
             Directory.CreateDirectory(Path.Combine(dir.FullName, "bin", "Debug"));
@@ -34,6 +34,6 @@ namespace Talvaria.Tests
                 Assert.Equal("", Ui.Get<Label>(form, "balanceField").Text);
             }
             dir.Delete(true);
-        }
+        });
     }
 }

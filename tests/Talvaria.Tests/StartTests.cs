@@ -8,7 +8,7 @@ namespace Talvaria.Tests
     public class StartTests
     {
         [Fact]
-        public void MainWindowShowsEveryControlWhereFormResxPutsIt()
+        public void MainWindowShowsEveryControlWhereFormResxPutsIt() => Ui.Run(() =>
         {
             using (var form = Ui.Open())
             {
@@ -33,10 +33,10 @@ namespace Talvaria.Tests
                 Assert.Equal(new[] { "By deals", "By price", "", "Ascending", "Descending" },
                     sort.DropDownItems.Cast<ToolStripItem>().Select(i => i.Text));
             }
-        }
+        });
 
         [Fact]
-        public void FileMenuShowsTheKeyAndSecretOfConfigTxt()
+        public void FileMenuShowsTheKeyAndSecretOfConfigTxt() => Ui.Run(() =>
         {
             using (var form = Ui.Open())
             {
@@ -45,6 +45,6 @@ namespace Talvaria.Tests
                 var google = Ui.Get<ToolStripMenuItem>(form, "insertGoogleSecurityToolStripMenuItem");
                 Assert.Equal("TALVARIASTANDIN7", ((ToolStripTextBox)google.DropDownItems[0]).Text);
             }
-        }
+        });
     }
 }

@@ -1,8 +1,10 @@
 using System;
+using System.Collections.Concurrent;
 using System.Diagnostics;
 using System.IO;
 using System.Net.Sockets;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -17,6 +19,36 @@ namespace Talvaria.Tests
         const BindingFlags All = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 
         public static readonly string Root = FindRoot();
+
+        // Every form lives on this one thread, which pumps its messages: xunit may run a test on
+        // another thread than its fixture, and the program's timer and awaits come back to the
+        // thread that made the form.
+        static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
+        static readonly Thread thread = Start();
+
+        static Thread Start()
+        {
+            var ui = new Thread(() => { foreach (var job in work.GetConsumingEnumerable()) job(); }) { IsBackground = true };
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.Start();
+            return ui;
+        }
+
+        public static void Run(Action test)
+        {
+            ExceptionDispatchInfo error = null;
+            using (var done = new ManualResetEventSlim())
+            {
+                work.Add(() =>
+                {
+                    try { test(); }
+                    catch (Exception e) { error = ExceptionDispatchInfo.Capture(e); }
+                    finally { done.Set(); }
+                });
+                done.Wait();
+            }
+            error?.Throw();
+        }
 
         static string FindRoot()
         {
