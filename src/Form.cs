@@ -1055,7 +1055,6 @@ namespace Talvaria
                     showBestItem(true);
                 else if (tsSortByAsc.Checked)
                     showBestItem(false);
-
             }
             else
             {
