@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -46,7 +45,7 @@ namespace Talvaria.Tests
 
         string[] Shown()
         {
-            return Ui.Get<List<Item>>(form, "itemsShow").Select(i => i.name).ToArray();
+            return Ui.Names(form, "itemsShow");
         }
 
         void Search(string words)

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -9,11 +8,6 @@ namespace Talvaria.Tests
     // Downloads that Steam never refuses (a high limit), so that each walk runs to its end.
     public class FullDownloadTests
     {
-        static string[] Names(Form form, string list)
-        {
-            return Ui.Get<List<Item>>(form, list).Select(i => i.name).ToArray();
-        }
-
         [Fact]
         public void EveryBitSkinsItemIsReadOnceAndTheLastCanBeADeal() => Ui.Run(() =>
         {
@@ -21,13 +15,13 @@ namespace Talvaria.Tests
             using (var form = Ui.Open())
             {
                 Ui.Download(form, "");
-                var items = Names(form, "items");
+                var items = Ui.Names(form, "items");
                 Assert.Equal(new[] { "AK-47 | Redline (Field-Tested)", "AWP | Asiimov (Field-Tested)", "Desert Eagle | Blaze (Factory New)",
                     "Glock-18 | Water Elemental (Minimal Wear)", "M4A1-S | Hyper Beast (Well-Worn)", "Sealed Graffiti | Lambda (Blood Red)",
                     "StatTrak™ M4A4 | Asiimov (Field-Tested)", "USP-S | Orion (Minimal Wear)", "★ Karambit | Fade (Factory New)",
                     "★ StatTrak™ Butterfly Knife | Doppler (Factory New)" }, items.OrderBy(n => n, System.StringComparer.Ordinal));
-                Assert.Contains(items.Last(), Names(form, "itemsDeals"));
-                Assert.Equal(8, Names(form, "itemsDeals").Length);
+                Assert.Contains(items.Last(), Ui.Names(form, "itemsDeals"));
+                Assert.Equal(8, Ui.Names(form, "itemsDeals").Length);
             }
         });
 
@@ -40,7 +34,7 @@ namespace Talvaria.Tests
                 Ui.Get<ToolStripMenuItem>(form, "randomToolStripMenuItem").PerformClick();
                 Assert.False(Ui.Get<ToolStripMenuItem>(form, "lowestPriceToolStripMenuItem").Checked);
                 Ui.Download(form, "");
-                var deals = Names(form, "itemsShow");
+                var deals = Ui.Names(form, "itemsShow");
                 Assert.DoesNotContain("AK-47 | Redline (Field-Tested)", deals);
                 Assert.DoesNotContain("M4A1-S | Hyper Beast (Well-Worn)", deals);
                 Assert.Contains("USP-S | Orion (Minimal Wear)", deals);
@@ -64,7 +58,7 @@ namespace Talvaria.Tests
                 Ui.Raise(Ui.Get<Button>(form, "cleanSearchField"), "OnClick", EventArgs.Empty);
                 Ui.Get<ToolStripMenuItem>(form, "lowestPriceToolStripMenuItem").PerformClick();
                 Ui.Download(form, "");
-                Assert.Contains("AK-47 | Redline (Field-Tested)", Names(form, "itemsShow"));
+                Assert.Contains("AK-47 | Redline (Field-Tested)", Ui.Names(form, "itemsShow"));
             }
         });
     }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
@@ -24,14 +25,12 @@ namespace Talvaria.Tests
         // another thread than its fixture, and the program's timer and awaits come back to the
         // thread that made the form.
         static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
-        static readonly Thread thread = Start();
 
-        static Thread Start()
+        static Ui()
         {
             var ui = new Thread(() => { foreach (var job in work.GetConsumingEnumerable()) job(); }) { IsBackground = true };
             ui.SetApartmentState(ApartmentState.STA);
             ui.Start();
-            return ui;
         }
 
         public static void Run(Action test)
@@ -72,6 +71,12 @@ namespace Talvaria.Tests
         public static T Get<T>(object form, string name)
         {
             return (T)form.GetType().GetField(name, All).GetValue(form);
+        }
+
+        // The item names of one of the form's lists (items, itemsDeals, itemsShow), in order.
+        public static string[] Names(object form, string list)
+        {
+            return Get<System.Collections.Generic.List<Item>>(form, list).Select(i => i.name).ToArray();
         }
 
         public static void Set(object form, string name, object value)
