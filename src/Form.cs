@@ -1248,7 +1248,7 @@ namespace Talvaria
 
             List<int> foundIndexes = new List<int>();
 
-            if ((query == null) || query.Equals(""))
+            if ((this.searchField.Text == null) || this.searchField.Text.Equals(""))
             {
                 this.searchRes.Text = "Can't be empty.";
                 return;

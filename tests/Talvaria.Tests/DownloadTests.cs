@@ -155,6 +155,8 @@ namespace Talvaria.Tests
             Assert.Equal(new[] { ByDeals[0] }, Shown());
             Search("dragon lore");
             Assert.Equal("Nothing found.", Text("searchRes"));
+            Search("");
+            Assert.Equal("Can't be empty.", Text("searchRes"));
 
             var field = Ui.Get<TextBox>(form, "searchField");
             Ui.Raise(field, "OnClick", EventArgs.Empty);
