@@ -223,7 +223,7 @@ namespace Talvaria
             {
                 while (index < itemsimg.Count)
                 {                  
-                    catched = extractImage(items[index++].name);
+                    catched = extractImage(items[index].name);
                     if (catched)
                     {
                         rep.statusMessage = "Waiting for Steam... ";
@@ -344,8 +344,8 @@ namespace Talvaria
             }
             else
             {
-                // Reset at the start of every Steam pass. It is cleared only once a wait has been
-                // entered.
+                // Reset at the start of every Steam pass. It is cleared once a wait has been entered
+                // or the walk has finished.
                 firstCycle = true;//firstCycle används bl.a. för att indikera fel i steg2.
                 sz = int.Parse(extract(firstHtml.Substring(0, 100), "total_count", "searchdata", 13, 2,false));
 
@@ -413,6 +413,7 @@ namespace Talvaria
                         progress.Report(rep);
                     }
                 }
+                firstCycle = false;
                 rep.percentageComplete = 100;
                 progress.Report(rep);
                 return;
@@ -474,7 +475,7 @@ namespace Talvaria
                         itemName = itemName.Replace("\\u9f8d\\u738b", "龍王");
                         if (itemName.Contains("Graffiti"))
                         {                                                    
-                            return false;
+                            continue;
                         }
                         // Probe item with zeroed numbers, compared only through comp. A negative
                         // result means Steam has an item the first market has not listed, and it
@@ -604,7 +605,7 @@ namespace Talvaria
                                 {
                                     using (WebClient webClient = new WebClient())
                                     {
-                                        webClient.DownloadFileAsync(new Uri(asd), @root_Path + "/Images/Weapons/" + name + ".png");
+                                        webClient.DownloadFile(new Uri(asd), @root_Path + "/Images/Weapons/" + name + ".png");
                                         this.itemImage.BackgroundImage = Image.FromFile(root_Path + "/Images/Weapons/" + name + ".png");//Om inte redan lagd i listan
                                     }    
                                 }
@@ -654,7 +655,7 @@ namespace Talvaria
                                     {
                                         using (WebClient webClient = new WebClient())
                                         {
-                                            webClient.DownloadFileAsync(new Uri(tmp), @root_Path + "/Images/Weapons/" + name + ".png");
+                                            webClient.DownloadFile(new Uri(tmp), @root_Path + "/Images/Weapons/" + name + ".png");
                                             this.itemImage.BackgroundImage = Image.FromFile(root_Path + "/Images/Weapons/" + name + ".png");//Om inte redan lagd i listan
                                         }
                                     }
@@ -681,10 +682,11 @@ namespace Talvaria
             string html="";
             try
             {
-                HttpClient client = new HttpClient();
-             
-                // .Result blocks the calling thread until the whole response has been read.
-                html = client.GetStringAsync(url).Result;
+                using (HttpClient client = new HttpClient())
+                {
+                    // .Result blocks the calling thread until the whole response has been read.
+                    html = client.GetStringAsync(url).Result;
+                }
             }
             catch (AggregateException ex)
             {
@@ -1102,7 +1104,10 @@ namespace Talvaria
         {
             //Kanske använda textbox efter allt
             this.itemNameField.Text = item.name;
+            Image oldImage = this.itemImage.BackgroundImage;
             extractImage(item.name);
+            if (oldImage != this.itemImage.BackgroundImage)
+                oldImage?.Dispose();
 
             //Konvertera vid currency byte
             if (dollarOverEuro)
@@ -1289,13 +1294,14 @@ namespace Talvaria
                 Console.WriteLine("3f");
                 this.searchRes.Text = "Found " + foundIndexes.Count.ToString() + " results.";
                 // Runs while showOnlySearchQuery is still false, so itemsShow is rebuilt from the
-                // whole item list. foundIndexes refer to the list as it was before this call.
+                // whole item list. foundIndexes refer to the searched list, kept as searched.
+                List<Item> searched = itemsShow;
                 sortBestDeals();
                 List<Item> tmpList = new List<Item>();
 
                 for(int i=0; i < foundIndexes.Count; i++)
                 {
-                    tmpList.Add(itemsShow[foundIndexes[i]]);
+                    tmpList.Add(searched[foundIndexes[i]]);
                 }
                 foundIndexes.Clear();
                 itemsShow=tmpList.ToList();

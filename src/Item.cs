@@ -11,6 +11,7 @@ namespace Talvaria
 		public float lowestBS { get; set; }
 		public float lowestMK { get; set; }
 		public float averageBS { get; set; }
+		public float averageMK { get; set; }
 		public Item(Item item_)
 		{
 			this.name = item_.name;
@@ -19,6 +20,7 @@ namespace Talvaria
 			this.lowestBS = item_.lowestBS;
 			this.lowestMK = item_.lowestMK;
 			this.averageBS = item_.averageBS;
+			this.averageMK = item_.averageMK;
 		}
 		/// <summary>
 		/// The MK fields stay zero here, so both deal ratios return 0 until they are set.
@@ -40,6 +42,7 @@ namespace Talvaria
 			this.lowestBS = lowestBS_;
 			this.lowestMK = lowestMK_;
 			this.averageBS = averageBS_;
+			this.averageMK = averageMK_;
 		}
 		public float getDeal1()
 		{
@@ -86,7 +89,7 @@ namespace Talvaria
 	public class IDealComparer : IComparer<Item>
 	{
 		/// <summary>
-		/// Whenever either item has a zero deal, it compares equal to the other item.
+		/// Items with a zero deal come after every other item and compare equal to each other.
 		/// </summary>
 		public int Compare(Item x, Item y)
 		{
@@ -95,13 +98,13 @@ namespace Talvaria
 			else if (x.getDeal1() > 0 && y.getDeal1() > 0)
 				return x.getDeal1().CompareTo(y.getDeal1());
 			else
-				return 0;
+				return (y.getDeal1() > 0).CompareTo(x.getDeal1() > 0);
 		}
 	}
 	public class IPriceButComparer : IComparer<Item>
 	{
 		/// <summary>
-		/// Items priced at zero or below compare equal to every other item.
+		/// Items priced at zero or below come after every other item and compare equal to each other.
 		/// </summary>
 		public int Compare(Item x, Item y)
 		{
@@ -110,7 +113,7 @@ namespace Talvaria
 			else if (x.lowestBS > 0 && y.lowestBS > 0)
 				return x.lowestBS.CompareTo(y.lowestBS);
 			else
-				return 0;
+				return (y.lowestBS > 0).CompareTo(x.lowestBS > 0);
 		}
 	}
 	public class IPriceSteamComparer : IComparer<Item>
@@ -122,7 +125,7 @@ namespace Talvaria
 			else if (x.lowestMK > 0 && y.lowestMK > 0)
 				return x.lowestMK.CompareTo(y.lowestMK);
 			else
-				return 0;
+				return (y.lowestMK > 0).CompareTo(x.lowestMK > 0);
 		}
 	}
 }

@@ -158,11 +158,13 @@ namespace Talvaria.Tests
             Search("");
             Assert.Equal("Can't be empty.", Text("searchRes"));
 
+            // Return searches the list shown, here the results of the search before.
+            Search("asiimov");
             var field = Ui.Get<TextBox>(form, "searchField");
-            Ui.Raise(field, "OnClick", EventArgs.Empty);
-            field.Text = "field asiimov";
+            field.Text = "field";
             Ui.Key(field, Keys.Return);
             Assert.Equal("Found 2 results.", Text("searchRes"));
+            Assert.Equal(new[] { ByDeals[4], ByDeals[5] }, Shown());
             Assert.Equal(ByDeals[4], Text("itemNameField"));
 
             Ui.Get<Button>(form, "cleanSearchField").PerformClick();
