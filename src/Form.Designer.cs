@@ -40,7 +40,7 @@ namespace Talvaria
             this.fieldPriceMK = new System.Windows.Forms.Label();
             this.fieldQuantityBS = new System.Windows.Forms.Label();
             this.fieldPriceBS = new System.Windows.Forms.Label();
-            this.marsda = new System.Windows.Forms.Label();
+            this.quantityLabel = new System.Windows.Forms.Label();
             this.headerLabel = new System.Windows.Forms.Label();
             this.itemImage = new System.Windows.Forms.PictureBox();
             this.itemNameField = new System.Windows.Forms.Label();
@@ -119,7 +119,7 @@ namespace Talvaria
             this.itemPanel.Controls.Add(this.fieldPriceMK);
             this.itemPanel.Controls.Add(this.fieldQuantityBS);
             this.itemPanel.Controls.Add(this.fieldPriceBS);
-            this.itemPanel.Controls.Add(this.marsda);
+            this.itemPanel.Controls.Add(this.quantityLabel);
             this.itemPanel.Controls.Add(this.headerLabel);
             this.itemPanel.Controls.Add(this.itemImage);
             this.itemPanel.Controls.Add(this.itemNameField);
@@ -305,20 +305,20 @@ namespace Talvaria
             this.fieldPriceBS.Name = "fieldPriceBS";
             this.fieldPriceBS.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.Walk_PreviewKeyDown);
             // 
-            // marsda
+            // quantityLabel
             // 
-            this.marsda.BackColor = System.Drawing.Color.Gray;
-            resources.ApplyResources(this.marsda, "marsda");
-            this.marsda.ForeColor = System.Drawing.Color.Black;
-            this.marsda.Name = "marsda";
-            this.marsda.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.Walk_PreviewKeyDown);
+            this.quantityLabel.BackColor = System.Drawing.Color.Gray;
+            resources.ApplyResources(this.quantityLabel, "quantityLabel");
+            this.quantityLabel.ForeColor = System.Drawing.Color.Black;
+            this.quantityLabel.Name = "quantityLabel";
+            this.quantityLabel.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.Walk_PreviewKeyDown);
             // 
             // headerLabel
             // 
             this.headerLabel.BackColor = System.Drawing.Color.Gray;
-            resources.ApplyResources(this.headerLabel, "a");
+            resources.ApplyResources(this.headerLabel, "headerLabel");
             this.headerLabel.ForeColor = System.Drawing.Color.Black;
-            this.headerLabel.Name = "a";
+            this.headerLabel.Name = "headerLabel";
             this.headerLabel.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.Walk_PreviewKeyDown);
             // 
             // itemImage
@@ -668,7 +668,7 @@ namespace Talvaria
         private System.Windows.Forms.Panel itemPanel;
         private System.Windows.Forms.Label itemNameField;
         private System.Windows.Forms.PictureBox itemImage;
-        private System.Windows.Forms.Label marsda;
+        private System.Windows.Forms.Label quantityLabel;
         private System.Windows.Forms.Label headerLabel;
         private System.Windows.Forms.Label timeField;
         private System.Windows.Forms.Label fieldQuantityBS;
