@@ -25,7 +25,7 @@ namespace Talvaria
         private INameComparer comp = new INameComparer();
         private IStringComparer compstr = new IStringComparer();
         private IDealComparer dealComp = new IDealComparer();
-        private IPriceButComparer priceCompBut = new IPriceButComparer();
+        private IPriceBitskinsComparer priceCompBitskins = new IPriceBitskinsComparer();
         private IPriceSteamComparer priceCompSteam = new IPriceSteamComparer();
 
         private System.Timers.Timer t;
@@ -46,7 +46,7 @@ namespace Talvaria
         private bool mouseDown;
         private Point lastLocation;
 
-        private String index = "https://bitskins.com/api/v1/";
+        private String api_url = "https://bitskins.com/api/v1/";
         private String api_key = "";
         private String api_get_acc_balance = "get_account_balance/?api_key=";
         private String api_get_items_data = "get_price_data_for_items_on_sale/?api_key=";
@@ -176,7 +176,7 @@ namespace Talvaria
         public void extractBalance()
         {          
             doBSAuth();
-            String balanceApiRequest = (index) + (api_get_acc_balance) + (this.api_key) + (auth_def);          
+            String balanceApiRequest = (api_url) + (api_get_acc_balance) + (this.api_key) + (auth_def);          
             String html2 = getHtml(balanceApiRequest);
             //Hämta balance
             if (html2.IndexOf("available_balance") > 0)
@@ -254,7 +254,7 @@ namespace Talvaria
             progress.Report(rep);
             doBSAuth();
             // The one-time code and app_id are appended to the same query string as the API key.
-            String req = (index) + (api_get_items_data) + (this.api_key) + (auth_def) + (gameId);
+            String req = (api_url) + (api_get_items_data) + (this.api_key) + (auth_def) + (gameId);
             string html = getHtml(req);
             int hashName = 1;
             int hashTot = 0;
@@ -557,7 +557,7 @@ namespace Talvaria
             {
                 if (hasWear && curIndex != 10)//Has wear
                 {
-                    bool donerFeldOne = false;
+                    bool foundOnDisk = false;
                     string newName = name.Replace(split[curIndex], "");
 
                     // Any wear variant already saved on disk is reused for every wear of the same
@@ -568,12 +568,12 @@ namespace Talvaria
                         {
 
                             name = newName + split[i];
-                            donerFeldOne = true;
+                            foundOnDisk = true;
                             this.itemImage.BackgroundImage = Image.FromFile(root_Path + "/Images/Weapons/" + name + ".png");
                             return false;
                         }
                     }
-                    if (!donerFeldOne)
+                    if (!foundOnDisk)
                     {
                         //WHEN RECIVES NEW GUN; FETCHES IMAGE
                         name = newName + split[2];
@@ -591,21 +591,21 @@ namespace Talvaria
                         int linkIndexEnd = listingHtml.IndexOf("largeiteminfo");
                         if ((linkIndex > 0) && (linkIndexEnd > 0))
                         {
-                            string asd = listingHtml.Substring(linkIndex, linkIndexEnd - linkIndex);
-                            linkIndex = asd.IndexOf("<img src=");
-                            linkIndexEnd = asd.IndexOf(" alt=");
+                            string imageLink = listingHtml.Substring(linkIndex, linkIndexEnd - linkIndex);
+                            linkIndex = imageLink.IndexOf("<img src=");
+                            linkIndexEnd = imageLink.IndexOf(" alt=");
                             if ((linkIndex > 0) && (linkIndexEnd > 0))//Kolla om så att ingen error uppstår
                             {
                                 // The offsets trim the "<img src=" prefix with its opening quote
                                 // and the closing quote before " alt=", leaving just the image
                                 // URL.
-                                asd = asd.Substring(linkIndex + 10, linkIndexEnd - linkIndex - 11);
+                                imageLink = imageLink.Substring(linkIndex + 10, linkIndexEnd - linkIndex - 11);
 
                                 try
                                 {
                                     using (WebClient webClient = new WebClient())
                                     {
-                                        webClient.DownloadFile(new Uri(asd), @root_Path + "/Images/Weapons/" + name + ".png");
+                                        webClient.DownloadFile(new Uri(imageLink), @root_Path + "/Images/Weapons/" + name + ".png");
                                         this.itemImage.BackgroundImage = Image.FromFile(root_Path + "/Images/Weapons/" + name + ".png");//Om inte redan lagd i listan
                                     }    
                                 }
@@ -644,18 +644,18 @@ namespace Talvaria
                         int linkIndexEnd = listingHtml.IndexOf("largeiteminfo");
                         if ((linkIndex > 0) && (linkIndexEnd > 0))
                             {
-                            string tmp = listingHtml.Substring(linkIndex, linkIndexEnd - linkIndex);
-                            linkIndex = tmp.IndexOf("<img src=");
-                            linkIndexEnd = tmp.IndexOf(" alt=");
+                            string imageLink = listingHtml.Substring(linkIndex, linkIndexEnd - linkIndex);
+                            linkIndex = imageLink.IndexOf("<img src=");
+                            linkIndexEnd = imageLink.IndexOf(" alt=");
                                 if ((linkIndex > 0) && (linkIndexEnd > 0))//Kolla om så att ingen error uppstår
                                 {
-                                tmp = tmp.Substring(linkIndex + 10, linkIndexEnd - linkIndex - 11);
+                                imageLink = imageLink.Substring(linkIndex + 10, linkIndexEnd - linkIndex - 11);
 
                                     try
                                     {
                                         using (WebClient webClient = new WebClient())
                                         {
-                                            webClient.DownloadFile(new Uri(tmp), @root_Path + "/Images/Weapons/" + name + ".png");
+                                            webClient.DownloadFile(new Uri(imageLink), @root_Path + "/Images/Weapons/" + name + ".png");
                                             this.itemImage.BackgroundImage = Image.FromFile(root_Path + "/Images/Weapons/" + name + ".png");//Om inte redan lagd i listan
                                         }
                                     }
@@ -865,8 +865,8 @@ namespace Talvaria
                     if (tsSortByPriceTalvaria.Checked)
                     {
                         Console.WriteLine(" by bitskins");
-                        itemsShow.Sort(priceCompBut);
-                        itemsDeals.Sort(priceCompBut);
+                        itemsShow.Sort(priceCompBitskins);
+                        itemsDeals.Sort(priceCompBitskins);
                     }
                     else if (tsSortByPriceSteam.Checked)
                     {

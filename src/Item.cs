@@ -101,7 +101,7 @@ namespace Talvaria
 				return (y.getDeal1() > 0).CompareTo(x.getDeal1() > 0);
 		}
 	}
-	public class IPriceButComparer : IComparer<Item>
+	public class IPriceBitskinsComparer : IComparer<Item>
 	{
 		/// <summary>
 		/// Items priced at zero or below come after every other item and compare equal to each other.

@@ -21,7 +21,7 @@ namespace Talvaria.Tests
         public void ItemsWithoutAPriceOrDealSortAfterThePricedOnes()
         {
             Assert.Equal(new[] { "p2", "p1", "p3" }, Sorted(new IDealComparer()).Take(3));
-            Assert.Equal(new[] { "p3", "p2", "p1", "u", "u2" }, Sorted(new IPriceButComparer()));
+            Assert.Equal(new[] { "p3", "p2", "p1", "u", "u2" }, Sorted(new IPriceBitskinsComparer()));
             Assert.Equal(new[] { "p3", "u2", "p1", "p2", "u" }, Sorted(new IPriceSteamComparer()));
         }
     }
