@@ -118,10 +118,9 @@ namespace Talvaria
         {
             // config.txt is looked up two directories above the folder that holds the executable.
             // That same directory is kept in root_Path as the base for the Images folder.
-            DirectoryInfo v_Path= Directory.GetParent((Directory.GetParent(Directory.GetParent(path).ToString())).ToString());
-            root_Path = v_Path;
+            root_Path = Directory.GetParent((Directory.GetParent(Directory.GetParent(path).ToString())).ToString());
             
-            StreamReader file = new StreamReader(v_Path?.ToString() + "/config.txt");
+            StreamReader file = new StreamReader(root_Path?.ToString() + "/config.txt");
             String text = file.ReadToEnd();
             file.Dispose();
             file.Close();
@@ -136,14 +135,12 @@ namespace Talvaria
             {
                 // 17 is the length of "bitskins-api-key>". The value is the text between that tag
                 // and the next '<'. For example, "bitskins-api-key>abc<" yields "abc".
-                string key = text.Substring(keyindex + 17, keyindexEnd - keyindex - 17);
+                api_key = text.Substring(keyindex + 17, keyindexEnd - keyindex - 17);
                 // 16 is the length of "google-auth-key>". The value is taken the same way, up to
                 // the next '<'.
-                string sec = text.Substring(secretindex + 16, secretindexEnd - secretindex - 16);
-                api_key = key;
-                secret = sec;
-                toolStripTextBox1.Text = key;
-                toolStripTextBox2.Text = sec;
+                secret = text.Substring(secretindex + 16, secretindexEnd - secretindex - 16);
+                toolStripTextBox1.Text = api_key;
+                toolStripTextBox2.Text = secret;
                 if (api_key.Equals("") || secret.Equals(""))
                     return false;
                 else
@@ -236,7 +233,7 @@ namespace Talvaria
                         Thread.Sleep(100);
                     index++;
                     rep.statusMessage = "Downloading Images... ";
-                    rep.percentageComplete = (int)(100f * ((float)index / (float)(itemsimg.Count)));
+                    rep.percentageComplete = (int)(100f * ((float)index / itemsimg.Count));
                     progress.Report(rep);
                     }
                 }
@@ -408,7 +405,7 @@ namespace Talvaria
                         rep.statusMessage = "Handling items... ";
                         // Progress is the share of pages already done. With cycles = 24 and index
                         // = 12, this gives 100 * (1 - 12/24) = 50%.
-                        float perc = ((float)(100) * (1-((float)(index) / (float)(cycles))));
+                        float perc = 100f * (1 - index / cycles);
                         rep.percentageComplete = (int)(perc);
                         progress.Report(rep);
                     }
@@ -458,10 +455,9 @@ namespace Talvaria
                 if ((steam_index > 0) && (steam_indexEnd > 0))
                 {
                     string itemHtml = html.Substring(steam_index - 1, steam_indexEnd - (steam_index) - 1);
-                    bool contains = itemHtml.Contains("market_actions");
                     // Entries whose slice contains "market_actions" are left out of the count and
                     // the price update.
-                    if (contains == false)//Kolla om item har en CAIS funktion (AKA köbar)
+                    if (!itemHtml.Contains("market_actions"))//Kolla om item har en CAIS funktion (AKA köbar)
                     {
                         ammountSteam++;
                         string price = extract(itemHtml, "sell_price_text", "app_icon", 19, 3,true);
@@ -754,8 +750,7 @@ namespace Talvaria
         {
             // Guard against starting a second download while one is running. It is cleared at the
             // end and on the Steam abort message.
-            bool canDownload = !this.isDownloading;
-            if (canDownload)
+            if (!this.isDownloading)
             {
                 this.isDownloading = true;
                 // Cleared before the first market pass so each download starts from an empty list.
@@ -1306,7 +1301,7 @@ namespace Talvaria
                 foundIndexes.Clear();
                 itemsShow=tmpList.ToList();
                 // Set to true so the next sortBestDeals only re-sorts the filtered itemsShow
-                // instead of rebuilding it from all items, then reset to false at 1163.
+                // instead of rebuilding it from all items, then reset to false below.
                 showOnlySearchQuery = true;
                 sortBestDeals();
                 showBestItem(true);
