@@ -135,12 +135,14 @@ namespace Talvaria
             {
                 // 17 is the length of "bitskins-api-key>". The value is the text between that tag
                 // and the next '<'. For example, "bitskins-api-key>abc<" yields "abc".
-                api_key = text.Substring(keyindex + 17, keyindexEnd - keyindex - 17);
+                string key = text.Substring(keyindex + 17, keyindexEnd - keyindex - 17);
                 // 16 is the length of "google-auth-key>". The value is taken the same way, up to
                 // the next '<'.
-                secret = text.Substring(secretindex + 16, secretindexEnd - secretindex - 16);
-                toolStripTextBox1.Text = api_key;
-                toolStripTextBox2.Text = secret;
+                string sec = text.Substring(secretindex + 16, secretindexEnd - secretindex - 16);
+                api_key = key;
+                secret = sec;
+                toolStripTextBox1.Text = key;
+                toolStripTextBox2.Text = sec;
                 if (api_key.Equals("") || secret.Equals(""))
                     return false;
                 else
